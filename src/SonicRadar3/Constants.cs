@@ -1,5 +1,4 @@
 using System.Windows;
-using PresetSpace;
 using System;
 
 namespace SonicRadar3
